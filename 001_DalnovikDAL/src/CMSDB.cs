@@ -190,12 +190,12 @@ order by bb.Oncelik, bb.Baslik";
             return helper.ExecuteDataSet(sql).Tables[0];
         }
         /// <summary>
-        /// The bool value is not read, so this returns the same rows as the overload with no
-        /// arguments.
+        /// The bool value is not read. It only selects this unfiltered list, which includes hidden
+        /// sections.
         /// </summary>
         public DataTable BolumleriGetir(bool tumu)
         {
-            string sql = "select Id, Bolum from cms where goster order by Oncelik, Bolum";
+            string sql = "select Id, Bolum from cms order by Oncelik, Bolum";
 
             return helper.ExecuteDataSet(sql).Tables[0];
         }
