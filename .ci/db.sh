@@ -8,10 +8,9 @@ cat > /etc/mysql/mariadb.conf.d/99-dalnovik.cnf <<'CNF'
 bind-address = 127.0.0.1
 old_mode = UTF8_IS_UTF8MB3,NO_NULL_COLLATION_IDS
 CNF
-if ! mysqladmin ping >/dev/null 2>&1; then
-  service mariadb restart >/dev/null 2>&1 || (mysqld_safe >/dev/null 2>&1 &)
-  for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
-fi
+# A restart takes the settings above, also when the package's install already started the server.
+service mariadb restart >/dev/null 2>&1 || (mysqld_safe >/dev/null 2>&1 &)
+for i in $(seq 60); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 mysql <<'SQL'
 drop database if exists dalnovik;
 create database dalnovik default character set utf8mb4;

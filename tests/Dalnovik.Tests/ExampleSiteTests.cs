@@ -37,7 +37,7 @@ namespace Dalnovik.Tests
                 Thread.Sleep(500);
                 CookieContainer oturum = new CookieContainer();
                 sayfa = Iste(oturum);
-                if (Bolum(sayfa, "online") == "1" || i == 20)
+                if (Bolum(sayfa, "online") == "1" || i == 60)
                     return oturum;
             }
         }
