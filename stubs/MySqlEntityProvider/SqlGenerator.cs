@@ -105,10 +105,7 @@ namespace MySqlEntityProvider
                     command.Parameters.AddWithValue(name, ((DbConstantExpression)e).Value);
                     return "@" + name;
                 case DbExpressionKind.Equals: return Compare(e, " = ");
-                case DbExpressionKind.NotEquals: return Compare(e, " <> ");
                 case DbExpressionKind.LessThan: return Compare(e, " < ");
-                case DbExpressionKind.LessThanOrEquals: return Compare(e, " <= ");
-                case DbExpressionKind.GreaterThan: return Compare(e, " > ");
                 case DbExpressionKind.GreaterThanOrEquals: return Compare(e, " >= ");
             }
             throw new NotSupportedException(e.ExpressionKind.ToString());
