@@ -320,7 +320,7 @@ limit {0}, {1}", (sayfa - 1) * adet, adet);
 
         public DataTable SonEklenenleriGetir(int adet, int tip)
         {
-            string anahtar = "ANASAYFAGALERISONEKLENENLER_" + tip;
+            string anahtar = "ANASAYFAGALERISONEKLENENLER_" + tip + "_" + adet;
             DataTable dtSonuc = null;
 
             if (HttpContext.Current.Cache[anahtar] != null)
@@ -329,9 +329,8 @@ limit {0}, {1}", (sayfa - 1) * adet, adet);
             {
 
                 // Rows are cached with no expiry set, so galleries added after the first call stay
-                // hidden until the cache entry is dropped. The key includes tip, so each type has
-                // its own entry, but adet is not in the key: the first caller's count is served to
-                // every later caller.
+                // hidden until the cache entry is dropped. The key includes tip and adet, so each
+                // type and count has its own entry.
                 string sql = string.Format(
 @"
 select Id GaleriId, Ad GaleriAdi, Aciklama, Kucuk GaleriResim, Tip, UyeId,Tarih from galeriler g
@@ -356,11 +355,11 @@ limit 0,{0}
 
         public DataTable EnCokGoruntulenenleriGetir(int adet)
         {
-            string anahtar = "ANASAYFAGALERIENCOKGORUNTULENENLER";
+            string anahtar = "ANASAYFAGALERIENCOKGORUNTULENENLER_" + adet;
             DataTable dtSonuc = null;
 
-            // The key is fixed, so whatever adet and one-month window the first call used is
-            // served to all callers until the entry is dropped.
+            // Each adet has its own entry, and it expires at midnight, so the one-month window
+            // and the view counts are read again each day.
             if (HttpContext.Current.Cache[anahtar] != null)
                 dtSonuc = (DataTable)HttpContext.Current.Cache[anahtar];
             else
@@ -387,7 +386,7 @@ limit 0,{0}
 
                 dtSonuc = helper.ExecuteDataSet(sql, tarihPar).Tables[0];
 
-                HttpContext.Current.Cache[anahtar] = dtSonuc;
+                HttpContext.Current.Cache.Insert(anahtar, dtSonuc, null, DateTime.Today.AddDays(1), System.Web.Caching.Cache.NoSlidingExpiration);
             }
 
             return dtSonuc;

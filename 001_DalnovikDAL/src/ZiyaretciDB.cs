@@ -9,6 +9,8 @@ namespace Dalnovik.DAL
     /// </summary>
     public class ZiyaretciDB
     {
+        private static readonly object kilit = new object();
+
         public static int OnlineKisiSayisi
         {
             get
@@ -68,7 +70,7 @@ namespace Dalnovik.DAL
                     // example, on the 10th it sums the 3rd through the 10th.
                     DateTime dun = DateTime.Today.AddDays(-7);
 
-                    var result = db.ziyaretciler.Where(x => x.Tarih >= dun).Sum(x => x.Adet);
+                    var result = db.ziyaretciler.Where(x => x.Tarih >= dun).Sum(x => (int?)x.Adet) ?? 0;
                     return result;
                 }
             }
@@ -88,37 +90,44 @@ namespace Dalnovik.DAL
 
         /// <summary>
         /// Increments today's row or creates it with 1, deletes daily rows older than a year and
-        /// bumps the total. One SaveChanges commits all three steps together.
+        /// bumps the total. One SaveChanges commits all three steps together, and the lock keeps
+        /// two requests from reading the same counts.
         /// </summary>
         public static void ZiyaretEkle()
         {
             using (DalnovikEntities db = new DalnovikEntities())
             {
-                DateTime simdi = DateTime.Today;
-                ziyaretciler result = db.ziyaretciler.FirstOrDefault(x => x.Tarih.Equals(simdi));
-
-                if (result == null)
+                // The connection is opened before the lock, so the request that holds the lock
+                // never waits for a new connection while the others wait for it.
+                db.Connection.Open();
+                lock (kilit)
                 {
-                    ziyaretciler yeni = new ziyaretciler();
-                    yeni.Adet = 1;
-                    yeni.Tarih = simdi;
-                    db.AddToziyaretciler(yeni);
+                    DateTime simdi = DateTime.Today;
+                    ziyaretciler result = db.ziyaretciler.FirstOrDefault(x => x.Tarih.Equals(simdi));
+
+                    if (result == null)
+                    {
+                        ziyaretciler yeni = new ziyaretciler();
+                        yeni.Adet = 1;
+                        yeni.Tarih = simdi;
+                        db.AddToziyaretciler(yeni);
+                    }
+                    else
+                        result.Adet += 1;
+
+
+                    // The cutoff is strictly before the same date last year, so that day's row is
+                    // kept.
+                    DateTime once = simdi.AddYears(-1);
+                    IQueryable<ziyaretciler> expiry = db.ziyaretciler.Where(x => x.Tarih < once);
+                    expiry.ToList().ForEach(x => db.DeleteObject(x));
+
+                    sabitler sb = db.sabitler.FirstOrDefault(x => x.Id == 1);
+                    // The total is kept apart from the daily rows so pruning never lowers it.
+                    sb.ToplamZiyaretci += 1;
+
+                    db.SaveChanges();
                 }
-                else
-                    result.Adet += 1;
-
-
-                // The cutoff is strictly before the same date last year, so that day's row is
-                // kept.
-                DateTime once = simdi.AddYears(-1);
-                IQueryable<ziyaretciler> expiry = db.ziyaretciler.Where(x => x.Tarih < once);
-                expiry.ToList().ForEach(x => db.DeleteObject(x));
-
-                sabitler sb = db.sabitler.FirstOrDefault(x => x.Id == 1);
-                // The total is kept apart from the daily rows so pruning never lowers it.
-                sb.ToplamZiyaretci += 1;
-
-                db.SaveChanges();
             }
         }
 

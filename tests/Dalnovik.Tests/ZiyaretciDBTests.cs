@@ -41,6 +41,7 @@ namespace Dalnovik.Tests
         [Fact]
         public void StatisticsReadTodayYesterdayTheWeekAndTheTotal()
         {
+            Assert.Equal(0, ZiyaretciDB.SonBirHaftakiZiyaretci);
             Gun(0, 3); Gun(1, 5); Gun(7, 11); Gun(8, 100);
             Assert.Equal(3, ZiyaretciDB.BugunkuZiyaretci);
             Assert.Equal(5, ZiyaretciDB.DunkuZiyaretci);
