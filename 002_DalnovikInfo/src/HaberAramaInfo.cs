@@ -21,14 +21,15 @@ namespace Dalnovik.Info
 
         /// <summary>
         /// Writes each set field as a "|key|value" pair. Empty text and a non-positive Anasayfa are
-        /// left out, so an empty search gives "".
+        /// left out, so an empty search gives "". The text is escaped, so a '|' in it stays part of
+        /// it.
         /// </summary>
         public string ToQueryString()
         {
             string tmprqs = "";
 
             if (!string.IsNullOrEmpty(AramaMetni))
-                tmprqs += "|aramametni|" + AramaMetni;
+                tmprqs += "|aramametni|" + Uri.EscapeDataString(AramaMetni);
 
             if (Anasayfa >0)
                 tmprqs += "|anasayfa|" + Anasayfa;
@@ -50,7 +51,7 @@ namespace Dalnovik.Info
             // Only an odd index counts as a key, so a search text equal to "aramametni" in a value
             // position is not taken as a key.
             if (indexNumber > -1 && indexNumber % 2 == 1)
-                AramaMetni = parameterArray[indexNumber + 1];
+                AramaMetni = Uri.UnescapeDataString(parameterArray[indexNumber + 1]);
 
             indexNumber = parameterArray.IndexOf("anasayfa");
             if (indexNumber > -1 && indexNumber % 2 == 1)
