@@ -19,7 +19,7 @@ namespace GoogleMaps.GoogleMaps
         public int zoom { get; set; }
 
         // Map Container Div
-        public string mapContainer { get; set; }
+        public string mapContainer { get; set; } = "myMap";
 
         // Map Style
         public MapStyle mapStyle { get; set; }
@@ -57,8 +57,7 @@ namespace GoogleMaps.GoogleMaps
             // Prepare JScript
             var strBld = new StringBuilder();
             strBld.Append("getGoogleMaps(");
-            // The container id is always 'myMap'; the mapContainer property is not used here.
-            strBld.Append("'myMap',");
+            strBld.Append("'" + HttpUtility.JavaScriptStringEncode(mapContainer) + "',");
             // Invariant culture keeps the decimal point as '.', so a culture using ',' cannot
             // split one coordinate into two script arguments.
             strBld.Append(latitude.ToString(CultureInfo.InvariantCulture.NumberFormat) + ",");
