@@ -6,7 +6,7 @@
 set -euo pipefail
 root=$(cd "$(dirname "$0")" && pwd)
 run=/tmp/dalnovik-site
-dotnet build "$root/003_GoogleMaps/GoogleMaps.csproj" -nologo -v q
+dotnet build "$root/GoogleMaps/GoogleMaps.csproj" -nologo -v q
 dotnet build "$root/example/Example.csproj" -nologo -v q
 mkdir -p "$run/tmp"
 [ -f "$run/nginx.pid" ] && kill "$(cat "$run/nginx.pid")" 2>/dev/null || true
@@ -21,7 +21,7 @@ http {
   access_log off;
   server {
     listen 127.0.0.1:8080;
-    root $root/003_GoogleMaps/src;
+    root $root/GoogleMaps;
     location /stubs/ { alias $root/stubs/; }
     location /example/ {
       root $root;
@@ -40,7 +40,7 @@ http {
 }
 CONF
 # Mono compiles the pages at the first request into TMPDIR.
-TMPDIR="$run/tmp" nohup fastcgi-mono-server4 --applications="/:$root/003_GoogleMaps/src,/example:$root/example" \
+TMPDIR="$run/tmp" nohup fastcgi-mono-server4 --applications="/:$root/GoogleMaps,/example:$root/example" \
   --socket=tcp:127.0.0.1:9000 > "$run/fastcgi.log" 2>&1 &
 nginx -c "$run/nginx.conf"
 for i in $(seq 60); do

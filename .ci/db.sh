@@ -17,4 +17,4 @@ create database dalnovik default character set utf8mb4;
 create user if not exists 'dalnovik'@'127.0.0.1' identified by 'dalnovik';
 grant all on dalnovik.* to 'dalnovik'@'127.0.0.1';
 SQL
-mysql dalnovik < 001_DalnovikDAL/sql/dalnovik.sql
+mysql dalnovik < Dalnovik.DAL/sql/dalnovik.sql
