@@ -48,11 +48,11 @@ namespace GoogleMaps.GoogleMaps
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            InjectJavaScriptBingMaps();
+            InjectJavaScriptGoogleMaps();
         }
 
         // Insert JavaScript to invoke Map
-        public void InjectJavaScriptBingMaps()
+        public void InjectJavaScriptGoogleMaps()
         {
             // Prepare JScript
             var strBld = new StringBuilder();
