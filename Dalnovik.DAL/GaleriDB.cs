@@ -31,7 +31,7 @@ namespace Dalnovik.DAL
             uyePar.Value = uyeId;
         }
 
-        public DataTable GalerileriGetir(int sayfa, int adet, bool b)
+        public DataTable GalerileriGetir(int sayfa, int adet, bool tumu)
         {
             // The page offset is (sayfa - 1) * adet. For example, sayfa 3 with adet 10 gives
             // "limit 20,10". A sayfa of 0 or less gives a negative offset, which MySQL rejects.
@@ -39,7 +39,7 @@ namespace Dalnovik.DAL
 @"select a.*, count(ai.Id) Adet from galeriler a
 left join galeriicerikler ai on a.Id=ai.GaleriId
 group by Id
-order by a.tarih DESC limit " + ((sayfa - 1) * adet) + "," + adet; ;
+order by a.tarih DESC limit " + ((sayfa - 1) * adet) + "," + adet;
 
             return helper.ExecuteDataSet(sql).Tables[0];
         }
@@ -276,13 +276,13 @@ limit {0}, {1}", (sayfa - 1) * adet, adet);
             return info;
         }
 
-        public void GoruntulenmeSayisiArttir(int p)
+        public void GoruntulenmeSayisiArttir(int id)
         {
             // The increment happens inside the database, so concurrent views are not lost the way
             // a read-then-write update could lose them.
             string sql = "update galeriicerikler set goruntulenme=goruntulenme+1 where Id=?Id";
             MySqlParameter par = new MySqlParameter("?Id", MySqlDbType.Int32);
-            par.Value = p;
+            par.Value = id;
             helper.ExecuteNonQuery(sql, par);
         }
 
