@@ -68,10 +68,9 @@ namespace Dalnovik.DAL
                 {
                     // Today minus 7 with >= covers eight calendar days including today. For
                     // example, on the 10th it sums the 3rd through the 10th.
-                    DateTime dun = DateTime.Today.AddDays(-7);
+                    DateTime birHaftaOnce = DateTime.Today.AddDays(-7);
 
-                    var result = db.ziyaretciler.Where(x => x.Tarih >= dun).Sum(x => (int?)x.Adet) ?? 0;
-                    return result;
+                    return db.ziyaretciler.Where(x => x.Tarih >= birHaftaOnce).Sum(x => (int?)x.Adet) ?? 0;
                 }
             }
         }
