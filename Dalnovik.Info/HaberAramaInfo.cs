@@ -26,15 +26,15 @@ namespace Dalnovik.Info
         /// </summary>
         public string ToQueryString()
         {
-            string tmprqs = "";
+            string queryString = "";
 
             if (!string.IsNullOrEmpty(AramaMetni))
-                tmprqs += "|aramametni|" + Uri.EscapeDataString(AramaMetni);
+                queryString += "|aramametni|" + Uri.EscapeDataString(AramaMetni);
 
             if (Anasayfa >0)
-                tmprqs += "|anasayfa|" + Anasayfa;
+                queryString += "|anasayfa|" + Anasayfa;
 
-            return tmprqs;
+            return queryString;
         }
 
         /// <summary>
